@@ -1,0 +1,9 @@
+namespace NET_Paraméterállomány_törlés {
+    using System.Windows;
+
+  /// <summary>
+  /// Interaction logic for App.xaml
+  /// </summary>
+  public partial class App : Application {
+  }
+}
