@@ -27,13 +27,13 @@ namespace parametertorles {
         };
       // The bound 5 must match the row count of applications; adding a program without raising it
       // leaves the new row unchecked.
-      for (int logic = 0; logic < 5; logic++) {
-        if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\dalleren\\" + applications[logic, 1])) {
+      for (int row = 0; row < 5; row++) {
+        if (Directory.Exists(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\dalleren\\" + applications[row, 1])) {
           var dataPathsRow = new dataPathsRow();
-          dataPathsRow.Instance = applications[logic, 0];
+          dataPathsRow.Instance = applications[row, 0];
           // The settings file sits inside the program's folder and repeats the folder name, e.g.
           // kontirdotnet\kontirdotnetpar.xml.
-          dataPathsRow.Path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\dalleren\\" + applications[logic, 1] + "\\" + applications[logic, 1] + "par.xml";
+          dataPathsRow.Path = Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData) + "\\dalleren\\" + applications[row, 1] + "\\" + applications[row, 1] + "par.xml";
           dataPaths.Add(dataPathsRow);
         }
       }
